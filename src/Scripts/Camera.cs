@@ -3,6 +3,12 @@ using UnityEngine.UI;
 
 public partial class Camera : MonoBehaviour
 {
+    public RawImage background;
+    Texture defaultBack;
+    WebCamDevice[] devices;
+    WebCamTexture back;
+    int i;
+    int fps;
     public Camera()
     {
         //initialize camera frame rate

@@ -3,6 +3,9 @@ using UnityEngine.UI;
 
 public partial class MobileTouch : MonoBehaviour
 {
+    public GameObject button;
+    bool turnedOn;
+    float timer;
     void Start()
     {
         //turn off swap button by default
