@@ -28,7 +28,7 @@ public partial class MobileTouch : MonoBehaviour
         if (turnedOn == true)
         {
             //update timer by time passed from last frame
-            timer = (timer) + Time.deltaTime;
+            timer = timer + Time.deltaTime;
             //turn the button off if the timer passes 3 seconds
             if (timer > 3f)
             {
